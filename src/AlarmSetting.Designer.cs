@@ -80,7 +80,7 @@ namespace FF14GatheringTimer
             // AlarmSetting
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.SoundTest);
             this.Controls.Add(this.listBox1);
             this.Controls.Add(this.TB_FilePath);

@@ -226,6 +226,27 @@ namespace FF14GatheringTimer
             sr.Close();
             return strData;
         }
+
+        /// <summary>
+        /// 時間ごとの見出し行 (例 "00:00") に続く行を、その時間のアイテム一覧にする。
+        /// </summary>
+        void ReadItemTable(string FileName)
+        {
+            string[] lines = ReadText(FileName).Split(new string[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
+            int hour = -1;
+
+            foreach (string line in lines)
+            {
+                if (System.Text.RegularExpressions.Regex.IsMatch(line, @"^\d\d:\d\d$"))
+                {
+                    hour = int.Parse(line.Substring(0, 2));
+                }
+                else if (hour >= 0)
+                {
+                    ItemTableText[hour] += line + "\r\n";
+                }
+            }
+        }
         private void timer1_Tick(object sender, EventArgs e)
         {
             DateTime Now = DateTime.Now;
