@@ -102,8 +102,8 @@ namespace FF14GatheringTimer
 
         private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.TB_FilePath.Enabled = (this.AS_Type == 5);
-            this.FileDialogButton.Enabled = (this.AS_Type == 5);
+            this.TB_FilePath.Enabled = (this.AS_Enable && this.AS_Type == 5);
+            this.FileDialogButton.Enabled = (this.AS_Enable && this.AS_Type == 5);
         }
 
         /// <summary>
@@ -160,6 +160,8 @@ namespace FF14GatheringTimer
 
                 this.AS_FilePath = ofd.FileName;
             }
+
+            ofd.Dispose();
 
         }
 

@@ -202,11 +202,6 @@ namespace FF14GatheringTimer
                         TreasureAlarm.Length = new TimeSpan(18, 0, 0);
                     }
                 }
-
-                // The triggers are rebuilt only after every saved sync time and length has been
-                // read.
-                TreasureAlarm.InitTrigger();
-                for (int i = 0; i < RetainerAlarm.Length; i++) RetainerAlarm[i].InitTrigger();
             }
             catch(System.Exception)
             {
@@ -217,6 +212,10 @@ namespace FF14GatheringTimer
                 SaveIni();
             }
 
+            // The triggers are rebuilt after the saved sync times and lengths have been read,
+            // also when a failure stopped the read, so a timer that was loaded still sounds.
+            TreasureAlarm.InitTrigger();
+            for (int i = 0; i < RetainerAlarm.Length; i++) RetainerAlarm[i].InitTrigger();
         }
 
         string ReadText(string FileName)
