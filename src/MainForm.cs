@@ -47,10 +47,11 @@ namespace FF14GatheringTimer
         void SaveIni()
         {
             // The file is written as key=value lines in Shift_JIS, and LoadIni reads it back with
-            // the same encoding and separator.
+            // the same encoding and separator. Dates use the sortable form, which DateTime.Parse
+            // reads under any regional format.
             StreamWriter sw = new StreamWriter(@"settings.ini",false,Encoding.GetEncoding("Shift_JIS"));
 
-            sw.WriteLine("SyncTime=" + SyncTime.ToString());
+            sw.WriteLine("SyncTime=" + SyncTime.ToString("s"));
             sw.WriteLine("OffsetTime=" + OffsetTime.ToString());
 
             for (int i = 0; i < 24; i++)
@@ -67,7 +68,7 @@ namespace FF14GatheringTimer
             sw.WriteLine("TreasureAlarmSwitch=" + TreasureAlarm.Enable.ToString());
             sw.WriteLine("TreasureAlarmType=" + TreasureAlarm.AlarmType.ToString());
             sw.WriteLine("TreasureAlarmFilePath=" + TreasureAlarm.FilePath);
-            sw.WriteLine("TreasureSyncTime=" + TreasureAlarm.SyncTime.ToString());
+            sw.WriteLine("TreasureSyncTime=" + TreasureAlarm.SyncTime.ToString("s"));
 
             for (int i = 0; i < 2; i++)
             {
@@ -75,7 +76,7 @@ namespace FF14GatheringTimer
                 sw.WriteLine("RetainerAlarmSwitch" + strID + "=" + RetainerAlarm[i].Enable.ToString());
                 sw.WriteLine("RetainerAlarmType" + strID + "=" + RetainerAlarm[i].AlarmType.ToString());
                 sw.WriteLine("RetainerAlarmFilePath" + strID + "=" + RetainerAlarm[i].FilePath);
-                sw.WriteLine("RetainerSyncTime"+ strID + "=" + RetainerAlarm[i].SyncTime.ToString());
+                sw.WriteLine("RetainerSyncTime"+ strID + "=" + RetainerAlarm[i].SyncTime.ToString("s"));
                 sw.WriteLine("RetainerLength" + strID + "=" + RetainerAlarm[i].Length.ToString());
             }
 
