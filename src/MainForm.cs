@@ -273,7 +273,7 @@ namespace FF14GatheringTimer
 
             label2.Text = HoursStr + ":" + MinutesStr + ":" + SecondsStr;
 
-            Update2_2(EorzeaSec);
+            UpdateTables(EorzeaSec);
 
             TreasureAlarm.Update();
             label_Treasure.Text = "古地図　" + TreasureAlarm.RemainText;
@@ -303,7 +303,7 @@ namespace FF14GatheringTimer
             progressBar4_2.Value = 0;
             progressBar4_3.Value = 0;
         }
-        void Update2_2(int EorzeaSec)
+        void UpdateTables(int EorzeaSec)
         {
             int tableGapSec = 500;//さすがに500秒もずれないでしょ・・・
 
