@@ -26,12 +26,12 @@ namespace FF14GatheringTimer
             this.NumBox_Adj_s = new System.Windows.Forms.NumericUpDown();
             this.button1 = new System.Windows.Forms.Button();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
-            this.progressBar4_1 = new System.Windows.Forms.ProgressBar();
-            this.labelRemainInfo4_1 = new System.Windows.Forms.Label();
-            this.labelRemainInfo4_2 = new System.Windows.Forms.Label();
-            this.progressBar4_2 = new System.Windows.Forms.ProgressBar();
-            this.labelRemainInfo4_3 = new System.Windows.Forms.Label();
-            this.progressBar4_3 = new System.Windows.Forms.ProgressBar();
+            this.progressBar1 = new System.Windows.Forms.ProgressBar();
+            this.labelRemainInfo1 = new System.Windows.Forms.Label();
+            this.labelRemainInfo2 = new System.Windows.Forms.Label();
+            this.progressBar2 = new System.Windows.Forms.ProgressBar();
+            this.labelRemainInfo3 = new System.Windows.Forms.Label();
+            this.progressBar3 = new System.Windows.Forms.ProgressBar();
             this.progressBar_Treasure = new System.Windows.Forms.ProgressBar();
             this.textBox1 = new System.Windows.Forms.TextBox();
             this.textBox2 = new System.Windows.Forms.TextBox();
@@ -153,59 +153,59 @@ namespace FF14GatheringTimer
             // 
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // 
-            // progressBar4_1
+            // progressBar1
             // 
-            this.progressBar4_1.Location = new System.Drawing.Point(9, 71);
-            this.progressBar4_1.Maximum = 400;
-            this.progressBar4_1.Name = "progressBar4_1";
-            this.progressBar4_1.Size = new System.Drawing.Size(208, 14);
-            this.progressBar4_1.Step = 1;
-            this.progressBar4_1.TabIndex = 14;
+            this.progressBar1.Location = new System.Drawing.Point(9, 71);
+            this.progressBar1.Maximum = 400;
+            this.progressBar1.Name = "progressBar1";
+            this.progressBar1.Size = new System.Drawing.Size(208, 14);
+            this.progressBar1.Step = 1;
+            this.progressBar1.TabIndex = 14;
             // 
-            // labelRemainInfo4_1
+            // labelRemainInfo1
             // 
-            this.labelRemainInfo4_1.AutoSize = true;
-            this.labelRemainInfo4_1.Location = new System.Drawing.Point(7, 56);
-            this.labelRemainInfo4_1.Name = "labelRemainInfo4_1";
-            this.labelRemainInfo4_1.Size = new System.Drawing.Size(210, 12);
-            this.labelRemainInfo4_1.TabIndex = 15;
-            this.labelRemainInfo4_1.Text = "00:00テーブル　残り00分00秒　回復GP000";
+            this.labelRemainInfo1.AutoSize = true;
+            this.labelRemainInfo1.Location = new System.Drawing.Point(7, 56);
+            this.labelRemainInfo1.Name = "labelRemainInfo1";
+            this.labelRemainInfo1.Size = new System.Drawing.Size(210, 12);
+            this.labelRemainInfo1.TabIndex = 15;
+            this.labelRemainInfo1.Text = "00:00テーブル　残り00分00秒　回復GP000";
             // 
-            // labelRemainInfo4_2
+            // labelRemainInfo2
             // 
-            this.labelRemainInfo4_2.AutoSize = true;
-            this.labelRemainInfo4_2.Location = new System.Drawing.Point(221, 56);
-            this.labelRemainInfo4_2.Name = "labelRemainInfo4_2";
-            this.labelRemainInfo4_2.Size = new System.Drawing.Size(210, 12);
-            this.labelRemainInfo4_2.TabIndex = 17;
-            this.labelRemainInfo4_2.Text = "00:00テーブル　残り00分00秒　回復GP000";
+            this.labelRemainInfo2.AutoSize = true;
+            this.labelRemainInfo2.Location = new System.Drawing.Point(221, 56);
+            this.labelRemainInfo2.Name = "labelRemainInfo2";
+            this.labelRemainInfo2.Size = new System.Drawing.Size(210, 12);
+            this.labelRemainInfo2.TabIndex = 17;
+            this.labelRemainInfo2.Text = "00:00テーブル　残り00分00秒　回復GP000";
             // 
-            // progressBar4_2
+            // progressBar2
             // 
-            this.progressBar4_2.Location = new System.Drawing.Point(223, 71);
-            this.progressBar4_2.Maximum = 400;
-            this.progressBar4_2.Name = "progressBar4_2";
-            this.progressBar4_2.Size = new System.Drawing.Size(208, 14);
-            this.progressBar4_2.Step = 1;
-            this.progressBar4_2.TabIndex = 16;
+            this.progressBar2.Location = new System.Drawing.Point(223, 71);
+            this.progressBar2.Maximum = 400;
+            this.progressBar2.Name = "progressBar2";
+            this.progressBar2.Size = new System.Drawing.Size(208, 14);
+            this.progressBar2.Step = 1;
+            this.progressBar2.TabIndex = 16;
             // 
-            // labelRemainInfo4_3
+            // labelRemainInfo3
             // 
-            this.labelRemainInfo4_3.AutoSize = true;
-            this.labelRemainInfo4_3.Location = new System.Drawing.Point(435, 56);
-            this.labelRemainInfo4_3.Name = "labelRemainInfo4_3";
-            this.labelRemainInfo4_3.Size = new System.Drawing.Size(210, 12);
-            this.labelRemainInfo4_3.TabIndex = 19;
-            this.labelRemainInfo4_3.Text = "00:00テーブル　残り00分00秒　回復GP000";
+            this.labelRemainInfo3.AutoSize = true;
+            this.labelRemainInfo3.Location = new System.Drawing.Point(435, 56);
+            this.labelRemainInfo3.Name = "labelRemainInfo3";
+            this.labelRemainInfo3.Size = new System.Drawing.Size(210, 12);
+            this.labelRemainInfo3.TabIndex = 19;
+            this.labelRemainInfo3.Text = "00:00テーブル　残り00分00秒　回復GP000";
             // 
-            // progressBar4_3
+            // progressBar3
             // 
-            this.progressBar4_3.Location = new System.Drawing.Point(437, 71);
-            this.progressBar4_3.Maximum = 400;
-            this.progressBar4_3.Name = "progressBar4_3";
-            this.progressBar4_3.Size = new System.Drawing.Size(208, 14);
-            this.progressBar4_3.Step = 1;
-            this.progressBar4_3.TabIndex = 18;
+            this.progressBar3.Location = new System.Drawing.Point(437, 71);
+            this.progressBar3.Maximum = 400;
+            this.progressBar3.Name = "progressBar3";
+            this.progressBar3.Size = new System.Drawing.Size(208, 14);
+            this.progressBar3.Step = 1;
+            this.progressBar3.TabIndex = 18;
             // 
             // progressBar_Treasure
             // 
@@ -413,12 +413,12 @@ namespace FF14GatheringTimer
             this.Controls.Add(this.textBox2);
             this.Controls.Add(this.textBox1);
             this.Controls.Add(this.progressBar_Treasure);
-            this.Controls.Add(this.labelRemainInfo4_3);
-            this.Controls.Add(this.progressBar4_3);
-            this.Controls.Add(this.labelRemainInfo4_2);
-            this.Controls.Add(this.progressBar4_2);
-            this.Controls.Add(this.labelRemainInfo4_1);
-            this.Controls.Add(this.progressBar4_1);
+            this.Controls.Add(this.labelRemainInfo3);
+            this.Controls.Add(this.progressBar3);
+            this.Controls.Add(this.labelRemainInfo2);
+            this.Controls.Add(this.progressBar2);
+            this.Controls.Add(this.labelRemainInfo1);
+            this.Controls.Add(this.progressBar1);
             this.Controls.Add(this.button1);
             this.Controls.Add(this.NumBox_Adj_s);
             this.Controls.Add(this.NumBox_Adj_m);
@@ -450,12 +450,12 @@ namespace FF14GatheringTimer
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.ToolStripMenuItem MenuAlarmSetting;
-        private System.Windows.Forms.ProgressBar progressBar4_1;
-        private System.Windows.Forms.Label labelRemainInfo4_1;
-        private System.Windows.Forms.Label labelRemainInfo4_2;
-        private System.Windows.Forms.ProgressBar progressBar4_2;
-        private System.Windows.Forms.Label labelRemainInfo4_3;
-        private System.Windows.Forms.ProgressBar progressBar4_3;
+        private System.Windows.Forms.ProgressBar progressBar1;
+        private System.Windows.Forms.Label labelRemainInfo1;
+        private System.Windows.Forms.Label labelRemainInfo2;
+        private System.Windows.Forms.ProgressBar progressBar2;
+        private System.Windows.Forms.Label labelRemainInfo3;
+        private System.Windows.Forms.ProgressBar progressBar3;
         private System.Windows.Forms.ProgressBar progressBar_Treasure;
         private System.Windows.Forms.TextBox textBox1;
         private System.Windows.Forms.TextBox textBox2;

@@ -299,16 +299,16 @@ namespace FF14GatheringTimer
                 (int)NumBox_Adj_m.Value,
                 (int)NumBox_Adj_s.Value);
             SaveIni();
-            progressBar4_1.Value = 0;
-            progressBar4_2.Value = 0;
-            progressBar4_3.Value = 0;
+            progressBar1.Value = 0;
+            progressBar2.Value = 0;
+            progressBar3.Value = 0;
         }
         void UpdateTables(int EorzeaSec)
         {
             int tableGapSec = 500;//さすがに500秒もずれないでしょ・・・
 
-            ProgressBar[] pbArray = { progressBar4_1, progressBar4_2, progressBar4_3 };
-            Label[] lblArray = { labelRemainInfo4_1, labelRemainInfo4_2, labelRemainInfo4_3 };
+            ProgressBar[] pbArray = { progressBar1, progressBar2, progressBar3 };
+            Label[] lblArray = { labelRemainInfo1, labelRemainInfo2, labelRemainInfo3 };
             TextBox[] tbArray = { textBox1, textBox2, textBox3, textBox4 };
             int Hours = (EorzeaSec / 3600);
 

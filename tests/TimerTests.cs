@@ -132,7 +132,7 @@ namespace FF14GatheringTimer.Tests
             MainForm form = Start();
             Tick(form);
             Sync(form, 10, 20, 30);
-            Assert.Equal(0, Get<ProgressBar>(form, "progressBar4_1").Value);
+            Assert.Equal(0, Get<ProgressBar>(form, "progressBar1").Value);
             Assert.Contains("OffsetTime=10:20:30", Ini());
             Assert.Matches(@"^SyncTime=.+", Ini());
 
@@ -155,9 +155,9 @@ namespace FF14GatheringTimer.Tests
             Assert.Equal(Section(23), Get<TextBox>(form, "textBox2").Text);
             Assert.Equal(Section(0), Get<TextBox>(form, "textBox3").Text);
             Assert.Equal(Section(1), Get<TextBox>(form, "textBox4").Text);
-            Assert.StartsWith("22:00テーブル　残り02分", Get<Label>(form, "labelRemainInfo4_1").Text);
-            Assert.StartsWith("00:00テーブル　残り08分", Get<Label>(form, "labelRemainInfo4_3").Text);
-            Assert.InRange(Get<ProgressBar>(form, "progressBar4_3").Value, 395, 400);
+            Assert.StartsWith("22:00テーブル　残り02分", Get<Label>(form, "labelRemainInfo1").Text);
+            Assert.StartsWith("00:00テーブル　残り08分", Get<Label>(form, "labelRemainInfo3").Text);
+            Assert.InRange(Get<ProgressBar>(form, "progressBar3").Value, 395, 400);
         }
 
         [Fact]
@@ -167,8 +167,8 @@ namespace FF14GatheringTimer.Tests
             Sync(form, 23, 55, 0);
             Tick(form);
 
-            Assert.Matches("^21:00テーブル　残り00分1[34]秒$", Get<Label>(form, "labelRemainInfo4_1").Text);
-            Assert.Contains("回復GP", Get<Label>(form, "labelRemainInfo4_2").Text);
+            Assert.Matches("^21:00テーブル　残り00分1[34]秒$", Get<Label>(form, "labelRemainInfo1").Text);
+            Assert.Contains("回復GP", Get<Label>(form, "labelRemainInfo2").Text);
         }
 
         [Fact]
