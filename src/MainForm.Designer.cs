@@ -45,7 +45,7 @@ namespace FF14GatheringTimer
             this.progressBar_Retainer1 = new System.Windows.Forms.ProgressBar();
             this.button_Retainer1_18h = new System.Windows.Forms.Button();
             this.button_Retainer2_18h = new System.Windows.Forms.Button();
-            this.button_Reatiner2_1h = new System.Windows.Forms.Button();
+            this.button_Retainer2_1h = new System.Windows.Forms.Button();
             this.label_Retainer2 = new System.Windows.Forms.Label();
             this.progressBar_Retainer2 = new System.Windows.Forms.ProgressBar();
             this.menuStrip1.SuspendLayout();
@@ -360,17 +360,17 @@ namespace FF14GatheringTimer
             this.button_Retainer2_18h.UseVisualStyleBackColor = true;
             this.button_Retainer2_18h.Click += new System.EventHandler(this.button_Retainer2_18h_Click);
             // 
-            // button_Reatiner2_1h
+            // button_Retainer2_1h
             // 
-            this.button_Reatiner2_1h.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.button_Reatiner2_1h.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.button_Reatiner2_1h.Location = new System.Drawing.Point(754, 368);
-            this.button_Reatiner2_1h.Name = "button_Reatiner2_1h";
-            this.button_Reatiner2_1h.Size = new System.Drawing.Size(48, 20);
-            this.button_Reatiner2_1h.TabIndex = 34;
-            this.button_Reatiner2_1h.Text = "1時間";
-            this.button_Reatiner2_1h.UseVisualStyleBackColor = true;
-            this.button_Reatiner2_1h.Click += new System.EventHandler(this.button_Reatiner2_1h_Click);
+            this.button_Retainer2_1h.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.button_Retainer2_1h.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.button_Retainer2_1h.Location = new System.Drawing.Point(754, 368);
+            this.button_Retainer2_1h.Name = "button_Retainer2_1h";
+            this.button_Retainer2_1h.Size = new System.Drawing.Size(48, 20);
+            this.button_Retainer2_1h.TabIndex = 34;
+            this.button_Retainer2_1h.Text = "1時間";
+            this.button_Retainer2_1h.UseVisualStyleBackColor = true;
+            this.button_Retainer2_1h.Click += new System.EventHandler(this.button_Retainer2_1h_Click);
             // 
             // label_Retainer2
             // 
@@ -398,7 +398,7 @@ namespace FF14GatheringTimer
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(868, 413);
             this.Controls.Add(this.button_Retainer2_18h);
-            this.Controls.Add(this.button_Reatiner2_1h);
+            this.Controls.Add(this.button_Retainer2_1h);
             this.Controls.Add(this.label_Retainer2);
             this.Controls.Add(this.progressBar_Retainer2);
             this.Controls.Add(this.button_Retainer1_18h);
@@ -469,7 +469,7 @@ namespace FF14GatheringTimer
         private System.Windows.Forms.ProgressBar progressBar_Retainer1;
         private System.Windows.Forms.Button button_Retainer1_18h;
         private System.Windows.Forms.Button button_Retainer2_18h;
-        private System.Windows.Forms.Button button_Reatiner2_1h;
+        private System.Windows.Forms.Button button_Retainer2_1h;
         private System.Windows.Forms.Label label_Retainer2;
         private System.Windows.Forms.ProgressBar progressBar_Retainer2;
     }

@@ -460,7 +460,7 @@ namespace FF14GatheringTimer
             RetainerAlarm[0].SetTimer(18);
         }
 
-        private void button_Reatiner2_1h_Click(object sender, EventArgs e)
+        private void button_Retainer2_1h_Click(object sender, EventArgs e)
         {
             RetainerAlarm[1].SetTimer(1);
         }

@@ -226,7 +226,7 @@ namespace FF14GatheringTimer.Tests
             Assert.StartsWith("リテイナー２　残り17時間59分5", Get<Label>(form, "label_Retainer2").Text);
             Assert.InRange(Get<ProgressBar>(form, "progressBar_Retainer1").Value, 399, 400);
 
-            Get<Button>(form, "button_Reatiner2_1h").PerformClick();
+            Get<Button>(form, "button_Retainer2_1h").PerformClick();
             Get<Button>(form, "button_Retainer1_18h").PerformClick();
             Tick(form);
             Assert.StartsWith("リテイナー１　残り17時間59分5", Get<Label>(form, "label_Retainer1").Text);
