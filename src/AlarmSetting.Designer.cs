@@ -17,7 +17,7 @@ namespace FF14GatheringTimer
         {
             this.checkBox1 = new System.Windows.Forms.CheckBox();
             this.SoundTest = new System.Windows.Forms.Button();
-            this.listBox1 = new System.Windows.Forms.ComboBox();
+            this.comboBox1 = new System.Windows.Forms.ComboBox();
             this.TB_FilePath = new System.Windows.Forms.TextBox();
             this.FileDialogButton = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -43,22 +43,22 @@ namespace FF14GatheringTimer
             this.SoundTest.UseVisualStyleBackColor = true;
             this.SoundTest.Click += new System.EventHandler(this.SoundTest_Click);
             // 
-            // listBox1
+            // comboBox1
             // 
-            this.listBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.listBox1.FormattingEnabled = true;
-            this.listBox1.Items.AddRange(new object[] {
+            this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox1.FormattingEnabled = true;
+            this.comboBox1.Items.AddRange(new object[] {
             "Asterisk",
             "Beep",
             "Exclamation",
             "Hand",
             "Question",
             "MediaFile"});
-            this.listBox1.Location = new System.Drawing.Point(93, 2);
-            this.listBox1.Name = "listBox1";
-            this.listBox1.Size = new System.Drawing.Size(80, 20);
-            this.listBox1.TabIndex = 29;
-            this.listBox1.SelectedIndexChanged += new System.EventHandler(this.listBox1_SelectedIndexChanged);
+            this.comboBox1.Location = new System.Drawing.Point(93, 2);
+            this.comboBox1.Name = "comboBox1";
+            this.comboBox1.Size = new System.Drawing.Size(80, 20);
+            this.comboBox1.TabIndex = 29;
+            this.comboBox1.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
             // 
             // TB_FilePath
             // 
@@ -82,7 +82,7 @@ namespace FF14GatheringTimer
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.SoundTest);
-            this.Controls.Add(this.listBox1);
+            this.Controls.Add(this.comboBox1);
             this.Controls.Add(this.TB_FilePath);
             this.Controls.Add(this.FileDialogButton);
             this.Controls.Add(this.checkBox1);
@@ -95,7 +95,7 @@ namespace FF14GatheringTimer
 
         private System.Windows.Forms.CheckBox checkBox1;
         private System.Windows.Forms.Button SoundTest;
-        private System.Windows.Forms.ComboBox listBox1;
+        private System.Windows.Forms.ComboBox comboBox1;
         private System.Windows.Forms.TextBox TB_FilePath;
         private System.Windows.Forms.Button FileDialogButton;
     }

@@ -15,10 +15,10 @@ namespace FF14GatheringTimer
             InitializeComponent();
             
             this.checkBox1.Checked = false;
-            this.listBox1.SelectedIndex = 0;
+            this.comboBox1.SelectedIndex = 0;
             this.TB_FilePath.Text = "";
 
-            this.listBox1.Enabled = false;
+            this.comboBox1.Enabled = false;
             this.TB_FilePath.Enabled = false;
             this.FileDialogButton.Enabled = false;
             this.SoundTest.Enabled = false;
@@ -60,11 +60,11 @@ namespace FF14GatheringTimer
         {
             get
             {
-                return this.listBox1.SelectedIndex;
+                return this.comboBox1.SelectedIndex;
             }
             set
             {
-                this.listBox1.SelectedIndex = value;
+                this.comboBox1.SelectedIndex = value;
             }
         }
 
@@ -84,7 +84,7 @@ namespace FF14GatheringTimer
         {
             if (this.AS_Enable)
             {
-                this.listBox1.Enabled = true;
+                this.comboBox1.Enabled = true;
                 // Index 5 (MediaFile) is the only type that reads the file path.
                 this.TB_FilePath.Enabled = (this.AS_Type == 5);
                 this.FileDialogButton.Enabled = (this.AS_Type == 5);
@@ -92,7 +92,7 @@ namespace FF14GatheringTimer
             }
             else
             {
-                this.listBox1.Enabled = false;
+                this.comboBox1.Enabled = false;
                 this.TB_FilePath.Enabled = false;
                 this.FileDialogButton.Enabled = false;
                 this.SoundTest.Enabled = false;
@@ -100,7 +100,7 @@ namespace FF14GatheringTimer
             }
         }
 
-        private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.TB_FilePath.Enabled = (this.AS_Enable && this.AS_Type == 5);
             this.FileDialogButton.Enabled = (this.AS_Enable && this.AS_Type == 5);

@@ -291,10 +291,10 @@ namespace FF14GatheringTimer.Tests
         public void RowCheckboxAndMediaFileTypeEnableControls()
         {
             AlarmSetting row = new AlarmSetting();
-            Assert.False(Get<ComboBox>(row, "listBox1").Enabled);
+            Assert.False(Get<ComboBox>(row, "comboBox1").Enabled);
 
             row.AS_Enable = true;
-            Assert.True(Get<ComboBox>(row, "listBox1").Enabled);
+            Assert.True(Get<ComboBox>(row, "comboBox1").Enabled);
             Assert.True(Get<Button>(row, "SoundTest").Enabled);
             Assert.False(Get<TextBox>(row, "TB_FilePath").Enabled);
 
@@ -303,7 +303,7 @@ namespace FF14GatheringTimer.Tests
             Assert.True(Get<Button>(row, "FileDialogButton").Enabled);
 
             row.AS_Enable = false;
-            Assert.False(Get<ComboBox>(row, "listBox1").Enabled);
+            Assert.False(Get<ComboBox>(row, "comboBox1").Enabled);
             Assert.False(Get<TextBox>(row, "TB_FilePath").Enabled);
             Assert.False(Get<Button>(row, "SoundTest").Enabled);
         }
