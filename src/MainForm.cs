@@ -21,7 +21,7 @@ namespace FF14GatheringTimer
 
             // -1 can never equal an hour from 0 to 23. It forces the first tick to fill the lists
             // and marks that tick as silent.
-            CurrentMode = -1;
+            CurrentHour = -1;
 
             for (int i = 0; i < 24; i++) GatherAlarm[i] = new Alarm();
             TreasureAlarm = new Alarm();
@@ -42,7 +42,7 @@ namespace FF14GatheringTimer
         DateTime SyncTime;
         TimeSpan OffsetTime;
 
-        int CurrentMode;
+        int CurrentHour;
 
         void SaveIni()
         {
@@ -365,14 +365,14 @@ namespace FF14GatheringTimer
 
             // The item lists are rebuilt and the alarm is checked only when the Eorzea hour
             // changes, not on every tick.
-            if (CurrentMode != Hours)
+            if (CurrentHour != Hours)
             {
                 //初回起動の場合は音声を流さない
-                bool SoundPlay = !(CurrentMode == -1);
+                bool SoundPlay = !(CurrentHour == -1);
 
-                // CurrentMode is updated before the sound check, so each hour change is handled
+                // CurrentHour is updated before the sound check, so each hour change is handled
                 // once.
-                CurrentMode = Hours;
+                CurrentHour = Hours;
 
                 for (int i = 0; i < 3; i++)
                 {
